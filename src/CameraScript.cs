@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class CameraScript : MonoBehaviour{
+	public static bool zoom;
+}
