@@ -15,7 +15,8 @@ public static class Example{
 		Transform gear1 = new Transform(), gear2 = new Transform();
 		RotateScript script = new RotateScript{rotategear1 = gear1, rotategear2 = gear2};
 		script.transform.localEulerAngles.y = 180;
-		for(int i = 0; i < frames; i++){
+		for(int i = 0; i < frames * 2; i++){
+			Event.current.type = (EventType)(i % 2);
 			script.OnGUI();
 		}
 		return $"{script.transform.localEulerAngles.y:0.#} {RotateScript.increase} {gear1.localEulerAngles.y:0.#} {gear2.localEulerAngles.y:0.#}";

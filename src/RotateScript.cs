@@ -22,7 +22,7 @@ public class RotateScript : MonoBehaviour{
 		// Buttons show only while checktimer is below 3 and the game is not paused.
 		if(!(Score.checktimer >= 3) && Pause.ispause != remark){
 
-			if(GUI.RepeatButton(new Rect(Screen.width/20 , Screen.height / 1.35f ,Screen.width / 8.4f ,Screen.width / 8.4f), string.Empty ,left)){
+			if(GUI.RepeatButton(new Rect(Screen.width/20 , Screen.height / 1.35f ,Screen.width / 8.4f ,Screen.width / 8.4f), string.Empty ,left) && Event.current.type == EventType.Repaint){
 				// localEulerAngles.y reads 0 to 360, so turning stays between 120 and 240 degrees.
 				if(gameObject.transform.localEulerAngles.y <= 120){
 				} else{
@@ -36,12 +36,12 @@ public class RotateScript : MonoBehaviour{
 		            	transform.RotateAround (transform.position , transform.up , -(Time.deltaTime * 45f));
 
 					} //!CameraScript.zoom end
-					// Counts each call while held, not each press; left subtracts and right adds,
+					// Counts each frame while held, not each press; left subtracts and right adds,
 					// so increase is a net count.
 					increase-- ;
 				}
 			}
-			if(GUI.RepeatButton(new Rect(Screen.width/5.5f , Screen.height / 1.35f ,Screen.width / 8.4f ,Screen.width / 8.4f), string.Empty ,right)){
+			if(GUI.RepeatButton(new Rect(Screen.width/5.5f , Screen.height / 1.35f ,Screen.width / 8.4f ,Screen.width / 8.4f), string.Empty ,right) && Event.current.type == EventType.Repaint){
 					if(gameObject.transform.localEulerAngles.y >= 240){
 
 					} else{

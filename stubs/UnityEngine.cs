@@ -9,6 +9,13 @@ namespace UnityEngine{
 
 	public class GUIStyle{}
 
+	public enum EventType{Layout, Repaint}
+
+	public struct Event{
+		public static Event current;
+		public EventType type;
+	}
+
 	public class Transform{
 		public Vector3 position, up = Vector3.up, localEulerAngles;
 

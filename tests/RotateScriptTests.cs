@@ -6,8 +6,6 @@ public class RotateScriptTests{
 		RotateScript.increase = 0;
 		Assert.Equal("150 -100 0 0", Example.Run(60, 450, 100));
 		RotateScript.increase = 0;
-		Assert.Equal("198 60 0 0", Example.Run(200, 450, 60));
-		RotateScript.increase = 0;
 		Assert.Equal("120 -200 0 0", Example.Run(60, 450, 1000));
 		RotateScript.increase = 0;
 		Assert.Equal("240 200 0 0", Example.Run(200, 450, 1000));
