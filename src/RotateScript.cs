@@ -17,10 +17,8 @@ public class RotateScript : MonoBehaviour{
 
 	public void OnGUI(){
 
-		bool remark = true;
-
 		// Buttons show only while checktimer is below 3 and the game is not paused.
-		if(!(Score.checktimer >= 3) && Pause.ispause != remark){
+		if(!(Score.checktimer >= 3) && !Pause.ispause){
 
 			if(GUI.RepeatButton(new Rect(Screen.width/20 , Screen.height / 1.35f ,Screen.width / 8.4f ,Screen.width / 8.4f), string.Empty ,left) && Event.current.type == EventType.Repaint){
 				// localEulerAngles.y reads 0 to 360, so turning stays between 120 and 240 degrees.
